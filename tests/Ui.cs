@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -27,9 +28,10 @@ static class Ui
     }
 
     /// <summary>
-    /// Runs the action; each modal form it shows is read and closed. Gives back the text of each.
+    /// Runs the action; each modal form it shows is read, then answered (by default, closed).
+    /// Gives back the text of each.
     /// </summary>
-    public static List<string> ClosingModals(Action action)
+    public static List<string> ClosingModals(Action action, Action<Form> answer = null)
     {
         List<string> seen = new List<string>();
         using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
@@ -39,13 +41,33 @@ static class Ui
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                 {
                     seen.Add(Text(form));
-                    form.Close();
+                    (answer ?? (f => f.Close()))(form);
                 }
             };
             timer.Start();
             action();
         }
         return seen;
+    }
+
+    /// <summary>
+    /// Clicks the menu item found by following the item texts from the strip.
+    /// </summary>
+    public static void Click(ToolStrip strip, params string[] path)
+    {
+        ToolStripItemCollection items = strip.Items;
+        ToolStripItem item = null;
+        foreach (string text in path)
+        {
+            item = items.Cast<ToolStripItem>().Single(i => i.Text == text);
+            items = (item as ToolStripMenuItem)?.DropDownItems;
+        }
+        item.PerformClick();
+    }
+
+    public static string NewFolder()
+    {
+        return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
     }
 
     /// <summary>

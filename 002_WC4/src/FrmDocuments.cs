@@ -24,11 +24,11 @@ namespace WC4
             // Each comma-separated tag of every entry is listed once.
             foreach (AddForms.ICSFile file in AddForms.FileList)
             {
-                foreach (string tag in file.Filter.Split(','))
+                foreach (string tag in Tags(file))
                 {
-                    if (!AddForms.FilterList.Contains(tag.Trim()))
+                    if (!AddForms.FilterList.Contains(tag))
                     {
-                        AddForms.FilterList.Add(tag.Trim());
+                        AddForms.FilterList.Add(tag);
                     }
                 }
             }
@@ -76,6 +76,14 @@ namespace WC4
         }
 
         /// <summary>
+        /// The entry's tags: its Filter split at the commas, each trimmed.
+        /// </summary>
+        private static string[] Tags(AddForms.ICSFile file)
+        {
+            return Array.ConvertAll(file.Filter.Split(','), tag => tag.Trim());
+        }
+
+        /// <summary>
         /// Lists the entries that carry the chosen tag, or all of them.
         /// </summary>
         private void comboBoxFilter_SelectedIndexChanged(object sender, EventArgs e)
@@ -85,7 +93,7 @@ namespace WC4
             listViewDocuments.Items.Clear();
             foreach (AddForms.ICSFile file in AddForms.FileList)
             {
-                if (filter == AllDocuments || Array.Exists(file.Filter.Split(','), tag => tag.Trim() == filter))
+                if (filter == AllDocuments || Array.IndexOf(Tags(file), filter) >= 0)
                 {
                     ListViewItem item = new ListViewItem(new string[] { file.Description, file.Type, file.Filter });
                     item.Tag = file;

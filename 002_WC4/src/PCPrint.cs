@@ -11,7 +11,7 @@ namespace WC4
     /// </summary>
     public class PCPrint : PrintDocument
     {
-        private Font printFont = new Font("Courier New", 10);
+        private Font printFont = new Font("Courier New", 10, GraphicsUnit.World);
         private List<string> linesToPrint = new List<string>();
 
         /// <summary>
@@ -32,12 +32,16 @@ namespace WC4
         protected override void OnPrintPage(PrintPageEventArgs e)
         {
             base.OnPrintPage(e);
+            // Laid out in points, where Mono places and sizes text as .NET does; the font's
+            // World unit is then points too, and the margins turn from hundredths of an inch to points.
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            RectangleF margins = new RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
             float lineHeight = printFont.GetHeight(e.Graphics);
             // Room for one and a half lines, of which LineLimit lays out only the whole one.
-            SizeF oneLine = new SizeF(e.MarginBounds.Width, lineHeight * 1.5f);
+            SizeF oneLine = new SizeF(margins.Width, lineHeight * 1.5f);
             StringFormat format = new StringFormat(StringFormatFlags.LineLimit);
-            float y = e.MarginBounds.Top;
-            while (linesToPrint.Count > 0 && y + lineHeight <= e.MarginBounds.Bottom)
+            float y = margins.Top;
+            while (linesToPrint.Count > 0 && y + lineHeight <= margins.Bottom)
             {
                 string line = linesToPrint[0];
                 int charactersFitted;
@@ -52,7 +56,7 @@ namespace WC4
                 {
                     linesToPrint.RemoveAt(0);
                 }
-                e.Graphics.DrawString(line, printFont, Brushes.Black, e.MarginBounds.Left, y);
+                e.Graphics.DrawString(line, printFont, Brushes.Black, margins.Left, y);
                 y += lineHeight;
             }
             e.HasMorePages = linesToPrint.Count > 0;

@@ -142,7 +142,7 @@ public class WC4ClassTests
         Assert.Equal(2, check.CheckNumber("two"));
         Assert.Equal(0, check.CheckNumber("-1e10"));
         Assert.Equal(1, check.CheckNumber("1e-12"));
-        Assert.Equal(3, check.CheckNumber("0"));
+        Assert.Equal(1, check.CheckNumber("0"));
         Assert.Equal(3, check.CheckNumber("2"));
     }
 

@@ -64,7 +64,7 @@ public class WC4WindowTests : IDisposable
     public void DetailsInsertsOnlyForANumberOfSubjects()
     {
         form.Show();
-        foreach (string answer in new[] { "two", "2" })
+        foreach (string answer in new[] { "two", "0", "2" })
         {
             List<string> shown = Ui.ClosingModals(() => Ui.Click(form.MainMenuStrip, "Insert", "Details"), dialog =>
             {

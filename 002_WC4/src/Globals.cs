@@ -24,7 +24,7 @@ namespace WC4
         public const string Dashes = "--------------------------------------------------";
 
         /// <summary>
-        /// A nonzero value whose absolute value is below epsilon counts as near zero.
+        /// A value whose absolute value is below epsilon counts as near zero.
         /// </summary>
         public const double epsilon = 1.0E-9;
 

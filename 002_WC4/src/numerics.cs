@@ -9,15 +9,15 @@ namespace WC4
     {
         /// <summary>
         /// Method <c>CheckForZero</c> returns 1 if
-        /// something is nonzero and its absolute value is less than
+        /// the absolute value of something is less than
         /// Globals.epsilon, and it returns 3 if it is not.
         /// </summary>
         private int CheckForZero(double something)
         {
-            // Exact zero returns 3, not 1, so only tiny nonzero values count as near zero.
+            // Exact zero is near zero too.
             if (something == 0)
             {
-                return 3;
+                return 1;
             }
             if (System.Math.Abs(something) < Globals.epsilon)
             {

@@ -77,8 +77,10 @@ public class WC4ClassTests
         Assert.False(Variables.AllInsertsAtEndOn);
         Assert.True(Variables.VAddSeparatorAutomaticallyOn);
 
+        // A startup file with a word other than True or False gives the defaults.
         File.WriteAllText(FileOperations.GetStartupFilePathAndName(), "True,yes,False");
-        Assert.Throws<FormatException>(() => ini.LoadINI());
+        ini.LoadINI();
+        Assert.False(Variables.MilitaryTimeStatusOn || Variables.AllInsertsAtEndOn || Variables.VAddSeparatorAutomaticallyOn);
     }
 
     [Fact]

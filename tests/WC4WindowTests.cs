@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -149,31 +148,5 @@ public class WC4WindowTests : IDisposable
             File.WriteAllText(Path.Combine(folder, "LPBUK", chosen.FileName), "%PDF-1.4");
             Assert.Contains("Opening PDF document", Ui.ClosingModals(() => Raise(list, "OnDoubleClick", EventArgs.Empty)).First());
         }
-    }
-
-    [Fact]
-    public void ABadStartupFileIsReportedAsABugOnTheDesktop()
-    {
-        // The start reads the startup file beside the program, so a copy of it runs in a folder of its own.
-        string folder = Ui.NewFolder();
-        string program = Path.Combine(folder, "WC4.exe");
-        File.Copy(typeof(FrmMain).Assembly.Location, program);
-        File.WriteAllText(Path.Combine(folder, "Startup.ini"), "True,maybe,False");
-        Directory.CreateDirectory(Path.Combine(folder, "Desktop"));
-        ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + program + "\"") { UseShellExecute = false, WorkingDirectory = folder };
-        start.EnvironmentVariables["USERPROFILE"] = folder;
-        string report = Path.Combine(folder, "Desktop", Globals.BugReportFileName);
-        using (Process wc4 = Process.Start(start))
-        {
-            try
-            {
-                Assert.True(Ui.PumpUntil(() => File.Exists(report) && File.ReadAllText(report).Contains("LoadINI"), 20000));
-            }
-            finally
-            {
-                wc4.Kill();
-            }
-        }
-        Assert.Contains("Sorry, you have uncovered a bug in IRO.", File.ReadAllText(report));
     }
 }

@@ -56,7 +56,18 @@ namespace WC4
                 return;
             }
             
-            SplitINI(input);
+            try
+            {
+                SplitINI(input);
+            }
+            catch (FormatException)
+            {
+                // An empty startup file, or one with a field other than True or False, gives the
+                // defaults too.
+                Variables.MilitaryTimeStatusOn = false;
+                Variables.AllInsertsAtEndOn = false;
+                Variables.VAddSeparatorAutomaticallyOn = false;
+            }
         }
 
         public void SplitINI(string text)

@@ -1486,7 +1486,7 @@ namespace WC4
                 "A two-page document compiled by Arizona SAR Coordinators." + Environment.NewLine + Environment.NewLine +
                 "A checklist of items to be considered by the IC/investigator to make sure nothing is missed.";
             myType = "PDF";
-            myFilter = "Investigation, Initial Response";
+            myFilter = "Investigations, Initial Response";
 
             FileList.Add(new ICSFile
                 { FileName = myFile, Description = myDescription, Summary = mySummary, Type = myType, Filter = myFilter });

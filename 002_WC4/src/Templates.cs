@@ -440,7 +440,7 @@ namespace WC4
 	    Note.Append(TwoSpaces + "High Tide" + Environment.NewLine);
 	    Note.Append(ThreeSpaces + "Time: " + Environment.NewLine);
 	    Note.Append(ThreeSpaces + "Height: " + Environment.NewLine);
-      Note.Append(Space + "Low Tide" + Environment.NewLine);
+      Note.Append(TwoSpaces + "Low Tide" + Environment.NewLine);
 	    Note.Append(ThreeSpaces + "Time: " + Environment.NewLine);
 	    Note.Append(ThreeSpaces + "Height: " + Environment.NewLine);
 

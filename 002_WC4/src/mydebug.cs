@@ -97,9 +97,11 @@ namespace WC4
             // written.
             WriteToBugFile(s); // writes the screen message to the desktop
             // The closing sentence goes only into the dialog text, not into the written file.
-            FrmOKBigMessageBox form = new FrmOKBigMessageBox(s + "\r\n\r\nI will now close IRO.",0,0);
-            Variables.indebug = true;
-            form.ShowDialog();
+            using (FrmOKBigMessageBox form = new FrmOKBigMessageBox(s + "\r\n\r\nI will now close IRO.",0,0))
+            {
+                Variables.indebug = true;
+                form.ShowDialog();
+            }
 
         }
         private static bool AuthCheck()

@@ -25,7 +25,7 @@ public class MagnifierTests : IDisposable
     public void StartsWithTheZoomMenuAndTheTitleForFifty()
     {
         form.Show();
-        Assert.True(Ui.PumpUntil(() => form.Text == Title("50")), form.Text);
+        Assert.True(Ui.PumpUntil(() => form.Text == Title("2")), form.Text);
         Assert.Equal(new[] { "10", "20", "30", "40", "50", "60", "70", "80", "90", "95" },
             form.MainMenu1.MenuItems.Cast<MenuItem>().Select(m => m.Text));
     }
@@ -35,9 +35,9 @@ public class MagnifierTests : IDisposable
     {
         form.Show();
         form.mnu10.PerformClick();
-        Assert.True(Ui.PumpUntil(() => form.Text == Title("10")), form.Text);
+        Assert.True(Ui.PumpUntil(() => form.Text == Title(1.1.ToString())), form.Text);
         form.mnu100.PerformClick();
-        Assert.True(Ui.PumpUntil(() => form.Text == Title("95")), form.Text);
+        Assert.True(Ui.PumpUntil(() => form.Text == Title("20")), form.Text);
     }
 
     [Fact]
@@ -46,7 +46,7 @@ public class MagnifierTests : IDisposable
         form.Show();
         form.Size = new System.Drawing.Size(300, 200);
         form.mnu100.PerformClick();
-        Assert.True(Ui.PumpUntil(() => form.Text == Title("95")));
+        Assert.True(Ui.PumpUntil(() => form.Text == Title("20")));
         // A tick whose desktop calls fail throws out of the message loop here.
         Ui.PumpUntil(() => false, 300);
         Assert.Contains("libdesktop.so", File.ReadAllText("/proc/self/maps"));

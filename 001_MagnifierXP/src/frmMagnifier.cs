@@ -460,9 +460,8 @@ namespace MagnifierXP
             // at 50 gives a 300 x 180 source area.
             float num2 = (checked(Width - 0) * num);
             float num4 = Height * num;
-            // The title shows 100 - m_Magnifier, which is the number on the menu item that was
-            // picked. checked makes an overflow throw instead of wrapping.
-            Text = "Magnifier Zoom Factor : " + checked(100 - m_Magnifier).ToString() + " X";
+            // The title shows that enlargement, 100 / m_Magnifier, to one decimal place.
+            Text = "Magnifier Zoom Factor : " + (100.0 / m_Magnifier).ToString("0.#") + " X";
             // These are half the source size, rounded, and they centre the source area on the
             // pointer. For example, 300 x 180 gives 150 and 90.
             float num5 = checked((long)Math.Round(num2)) / 2L;

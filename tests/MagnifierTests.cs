@@ -36,7 +36,7 @@ public class MagnifierTests : IDisposable
         form.Show();
         form.mnu10.PerformClick();
         Assert.True(Ui.PumpUntil(() => form.Text == Title(1.1.ToString())), form.Text);
-        form.mnu100.PerformClick();
+        form.mnu95.PerformClick();
         Assert.True(Ui.PumpUntil(() => form.Text == Title("20")), form.Text);
     }
 
@@ -45,7 +45,7 @@ public class MagnifierTests : IDisposable
     {
         form.Show();
         form.Size = new System.Drawing.Size(300, 200);
-        form.mnu100.PerformClick();
+        form.mnu95.PerformClick();
         Assert.True(Ui.PumpUntil(() => form.Text == Title("20")));
         // A tick whose desktop calls fail throws out of the message loop here.
         Ui.PumpUntil(() => false, 300);

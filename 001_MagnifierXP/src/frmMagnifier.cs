@@ -60,7 +60,7 @@ namespace MagnifierXP
         /// </summary>
         public frmMagnifier()
         {
-            Load += new EventHandler(Form1_Load);
+            Load += new EventHandler(frmMagnifier_Load);
             float[][] newColorMatrix = new float[][]
             {
                 new float[] { .3f, .3f, .3f, 0f, 0f },
@@ -136,9 +136,9 @@ namespace MagnifierXP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // Every zoom item shares mnu10_Click. That handler reads the level from the
+                // Every zoom item shares mnuZoom_Click. That handler reads the level from the
                 // sender's Text, so adding an item only needs the same wiring and a numeric Text.
-                EventHandler handler = new EventHandler(mnu10_Click);
+                EventHandler handler = new EventHandler(mnuZoom_Click);
                 if (_mnu10 != null)
                 {
                     _mnu10.Click -= handler;
@@ -158,7 +158,7 @@ namespace MagnifierXP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(mnu10_Click);
+                EventHandler handler = new EventHandler(mnuZoom_Click);
                 if (_mnu20 != null)
                 {
                     _mnu20.Click -= handler;
@@ -178,7 +178,7 @@ namespace MagnifierXP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(mnu10_Click);
+                EventHandler handler = new EventHandler(mnuZoom_Click);
                 if (_mnu30 != null)
                 {
                     _mnu30.Click -= handler;
@@ -198,7 +198,7 @@ namespace MagnifierXP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(mnu10_Click);
+                EventHandler handler = new EventHandler(mnuZoom_Click);
                 if (_mnu40 != null)
                 {
                     _mnu40.Click -= handler;
@@ -218,7 +218,7 @@ namespace MagnifierXP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(mnu10_Click);
+                EventHandler handler = new EventHandler(mnuZoom_Click);
                 if (_mnu50 != null)
                 {
                     _mnu50.Click -= handler;
@@ -238,7 +238,7 @@ namespace MagnifierXP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(mnu10_Click);
+                EventHandler handler = new EventHandler(mnuZoom_Click);
                 if (_mnu60 != null)
                 {
                     _mnu60.Click -= handler;
@@ -258,7 +258,7 @@ namespace MagnifierXP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(mnu10_Click);
+                EventHandler handler = new EventHandler(mnuZoom_Click);
                 if (_mnu70 != null)
                 {
                     _mnu70.Click -= handler;
@@ -278,7 +278,7 @@ namespace MagnifierXP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(mnu10_Click);
+                EventHandler handler = new EventHandler(mnuZoom_Click);
                 if (_mnu80 != null)
                 {
                     _mnu80.Click -= handler;
@@ -298,7 +298,7 @@ namespace MagnifierXP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(mnu10_Click);
+                EventHandler handler = new EventHandler(mnuZoom_Click);
                 if (_mnu90 != null)
                 {
                     _mnu90.Click -= handler;
@@ -311,22 +311,22 @@ namespace MagnifierXP
             }
         }
 
-        private MenuItem _mnu100;
-        internal virtual MenuItem mnu100
+        private MenuItem _mnu95;
+        internal virtual MenuItem mnu95
         {
-            get { return _mnu100; }
+            get { return _mnu95; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(mnu10_Click);
-                if (_mnu100 != null)
+                EventHandler handler = new EventHandler(mnuZoom_Click);
+                if (_mnu95 != null)
                 {
-                    _mnu100.Click -= handler;
+                    _mnu95.Click -= handler;
                 }
-                _mnu100 = value;
-                if (_mnu100 != null)
+                _mnu95 = value;
+                if (_mnu95 != null)
                 {
-                    _mnu100.Click += handler;
+                    _mnu95.Click += handler;
                 }
             }
         }
@@ -348,13 +348,13 @@ namespace MagnifierXP
             this.mnu70 = new System.Windows.Forms.MenuItem();
             this.mnu80 = new System.Windows.Forms.MenuItem();
             this.mnu90 = new System.Windows.Forms.MenuItem();
-            this.mnu100 = new System.Windows.Forms.MenuItem();
+            this.mnu95 = new System.Windows.Forms.MenuItem();
             this.SuspendLayout();
             this.tmrRepaint.Enabled = true;
             // 
             // MainMenu1
             // 
-            this.MainMenu1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] { this.mnu10, this.mnu20, this.mnu30, this.mnu40, this.mnu50, this.mnu60, this.mnu70, this.mnu80, this.mnu90, this.mnu100 });
+            this.MainMenu1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] { this.mnu10, this.mnu20, this.mnu30, this.mnu40, this.mnu50, this.mnu60, this.mnu70, this.mnu80, this.mnu90, this.mnu95 });
             // 
             // mnu10
             // 
@@ -401,10 +401,10 @@ namespace MagnifierXP
             this.mnu90.Index = 8;
             this.mnu90.Text = "90";
             // 
-            // mnu100
+            // mnu95
             // 
-            this.mnu100.Index = 9;
-            this.mnu100.Text = "95";
+            this.mnu95.Index = 9;
+            this.mnu95.Text = "95";
             // 
             // frmMagnifier
             // 
@@ -421,19 +421,13 @@ namespace MagnifierXP
             this.ResumeLayout(false);
         }
 
-        /// <summary>
-        /// NoInlining keeps this method its own frame, so the process lookup below reads the
-        /// current process as expected.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMagnifier_Load(object sender, EventArgs e)
         {
-            Process[] processesByName;
             string moduleName = Process.GetCurrentProcess().MainModule.ModuleName;
             string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(moduleName);
             // The lookup by file name also finds this process itself, so any count above one means
             // another copy with the same executable name is running.
-            processesByName = Process.GetProcessesByName(fileNameWithoutExtension);
+            Process[] processesByName = Process.GetProcessesByName(fileNameWithoutExtension);
             if (processesByName.Length > 1)
             {
                 MessageBox.Show("Magnifier is already running.", "MagnifierXP", MessageBoxButtons.OK);
@@ -455,22 +449,22 @@ namespace MagnifierXP
             // m_Magnifier is the share of the window, in percent, that the captured source area
             // covers. The source is stretched to fill the window, so the enlargement is 100 /
             // m_Magnifier. For example, 50 gives 2x and 10 gives 10x.
-            float num = (float)((double)m_Magnifier / 100.0);
+            float share = (float)(m_Magnifier / 100.0);
             // The source width and height scale with the window. For example, a 600 x 360 window
             // at 50 gives a 300 x 180 source area.
-            float num2 = (checked(Width - 0) * num);
-            float num4 = Height * num;
+            float sourceWidth = Width * share;
+            float sourceHeight = Height * share;
             // The title shows that enlargement, 100 / m_Magnifier, to one decimal place.
             Text = "Magnifier Zoom Factor : " + (100.0 / m_Magnifier).ToString("0.#") + " X";
             // These are half the source size, rounded, and they centre the source area on the
             // pointer. For example, 300 x 180 gives 150 and 90.
-            float num5 = checked((long)Math.Round(num2)) / 2L;
-            float num6 = checked((long)Math.Round(num4)) / 2L;
-            int val = checked(Width - 0);
-            int nHeight = Height;
+            float halfSourceWidth = (long)Math.Round(sourceWidth) / 2L;
+            float halfSourceHeight = (long)Math.Round(sourceHeight) / 2L;
+            int width = Width;
+            int height = Height;
             // A new bitmap the size of the whole window is made on every tick and disposed at the
             // end of this method, so a resize takes effect on the next tick.
-            Bitmap bitmap = new Bitmap(val, nHeight);
+            Bitmap bitmap = new Bitmap(width, height);
             // The speed settings below favour frame rate over quality, because this runs on every
             // timer tick.
             Graphics graphics = Graphics.FromImage(bitmap);
@@ -480,19 +474,19 @@ namespace MagnifierXP
             graphics.InterpolationMode = InterpolationMode.Low;
             // This gets a device context for the whole desktop window, so whatever lies under the
             // pointer is copied, including other programs.
-            IntPtr hwnd = GetDesktopWindow();
-            IntPtr value = GetDC(hwnd);
-            IntPtr hdc = graphics.GetHdc();
+            IntPtr desktopWindow = GetDesktopWindow();
+            IntPtr desktopDC = GetDC(desktopWindow);
+            IntPtr bitmapDC = graphics.GetHdc();
             // The full window size is copied, starting half a source width left of and half a
-            // source height above the pointer. Only the top-left num2 x num4 of that copy is used
-            // below. The pointer offsets are rounded and checked before being passed as int.
-            BitBlt(hdc.ToInt32(), 0, 0, val, nHeight, value.ToInt32(), checked((int)Math.Round((double)(Cursor.Position.X - num5))), checked((int)Math.Round((double)(Cursor.Position.Y - num6))), -1060372448);
+            // source height above the pointer. Only the top-left sourceWidth x sourceHeight of that
+            // copy is used below. The pointer offsets are rounded before being passed as int.
+            BitBlt(bitmapDC.ToInt32(), 0, 0, width, height, desktopDC.ToInt32(), (int)Math.Round(Cursor.Position.X - halfSourceWidth), (int)Math.Round(Cursor.Position.Y - halfSourceHeight), SRCCOPY | CAPTUREBLT | NOMIRRORBITMAP);
             // The desktop DC must be released on every tick, or each tick would hold one more DC.
-            ReleaseDC(hwnd.ToInt32(), value.ToInt32());
-            graphics.ReleaseHdc(hdc);
-            // The num2 x num4 source corner is stretched to the full client rectangle, and this
+            ReleaseDC(desktopWindow.ToInt32(), desktopDC.ToInt32());
+            graphics.ReleaseHdc(bitmapDC);
+            // The sourceWidth x sourceHeight source corner is stretched to the full client rectangle, and this
             // stretch is what enlarges the image.
-            dest.DrawImage(bitmap, new Rectangle(0, 0, val, nHeight), 0f, 0f, num2, num4, GraphicsUnit.Pixel);
+            dest.DrawImage(bitmap, new Rectangle(0, 0, width, height), 0f, 0f, sourceWidth, sourceHeight, GraphicsUnit.Pixel);
             dest.Dispose();
             graphics.Dispose();
             bitmap.Dispose();
@@ -501,13 +495,13 @@ namespace MagnifierXP
         /// <summary>
         /// The menu Text must parse as an integer. Otherwise Conversions.ToInteger throws.
         /// </summary>
-        private void mnu10_Click(object sender, EventArgs e)
+        private void mnuZoom_Click(object sender, EventArgs e)
         {
             MenuItem menuItem = (MenuItem)sender;
             // The stored value is 100 minus the menu number. For example, "10" stores 90, which
             // gives about 1.1x, and "95" stores 5, which gives 20x. A Text of 100 or more would
             // give zero or less and break the source size.
-            m_Magnifier = checked(100 - Conversions.ToInteger(menuItem.Text.ToString()));
+            m_Magnifier = 100 - Conversions.ToInteger(menuItem.Text);
         }
     }
 }

@@ -33,7 +33,7 @@ namespace WC4
             AddInsert(insertToolStripMenuItem, "Team Status", Templates.TeamStatus);
             AddInsert(insertToolStripMenuItem, "Found Subject", Templates.FoundSubject);
             AddInsert(insertToolStripMenuItem, "Transition To Limited Continuous Search", Templates.TransitionToLimitedContinuousSearch);
-            AddInsert(insertToolStripMenuItem, "Cell Phone Data", Templates.CelllPhoneData);
+            AddInsert(insertToolStripMenuItem, "Cell Phone Data", Templates.CellPhoneData);
             AddInsert(insertToolStripMenuItem, "Imported Incident Document", Templates.ImportedIncidentDocument);
             AddInsert(insertToolStripMenuItem, "Imported Incident Image", Templates.ImportedIncidentImage);
             AddInsert(insertToolStripMenuItem, "Sunrise/Sunset", Templates.SunriseSunset);

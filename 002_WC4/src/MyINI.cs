@@ -20,12 +20,12 @@ namespace WC4
         /// </summary>
         public void SaveINI()
         {
-            string s = Variables.MilitaryTimeStatusOn.ToString(); // bool is converted to string
-            string s1 = Variables.AllInsertsAtEndOn.ToString();
-            string s4 = Variables.VAddSeparatorAutomaticallyOn.ToString();
-            string output = s + ","
-                + s1 + ","
-                + s4;
+            string militaryTime = Variables.MilitaryTimeStatusOn.ToString(); // bool is converted to string
+            string allInsertsAtEnd = Variables.AllInsertsAtEndOn.ToString();
+            string addSeparatorAutomatically = Variables.VAddSeparatorAutomaticallyOn.ToString();
+            string output = militaryTime + ","
+                + allInsertsAtEnd + ","
+                + addSeparatorAutomatically;
             try
             {
                 // Any write failure is shown to the user and swallowed. The settings in memory are

@@ -344,7 +344,7 @@ namespace WC4
       return Note.ToString();
     }
 
-    public static string CelllPhoneData()
+    public static string CellPhoneData()
     {
 	    System.Text.StringBuilder Note = new System.Text.StringBuilder();
 	    StringsForNotes Strings = new StringsForNotes();

@@ -67,7 +67,7 @@ namespace WC4
 
         }
 
-        public static void ReportBug(string str, string str1)
+        public static void ReportBug(string message, string stackTrace)
         {
             Variables.indebug = true;
             StringBuilder debug = new StringBuilder();
@@ -91,7 +91,7 @@ namespace WC4
             debug.Append("Your Operating System is " + OSVersionInfo.Name + ", "
                    + OSVersionInfo.Edition + " Edition, Version " + OSVersionInfo.VersionString + ".\r\n");
             // The caller's two strings follow the header, each on its own line.
-            string s = debug.ToString() + "\r\n" + str + "\r\n" + str1;
+            string s = debug.ToString() + "\r\n" + message + "\r\n" + stackTrace;
             Variables.indebug = true;
             // The return value is ignored. The dialog below is shown whether or not the file was
             // written.

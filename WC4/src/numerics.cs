@@ -14,11 +14,6 @@ namespace WC4
         /// </summary>
         private int CheckForZero(double something)
         {
-            // Exact zero is near zero too.
-            if (something == 0)
-            {
-                return 1;
-            }
             if (System.Math.Abs(something) < Globals.epsilon)
             {
                 return 1;

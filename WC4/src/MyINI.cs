@@ -50,9 +50,7 @@ namespace WC4
             } else
             {
                 // With no startup file, every option defaults to false.
-                Variables.MilitaryTimeStatusOn = false;
-                Variables.AllInsertsAtEndOn = false;
-                Variables.VAddSeparatorAutomaticallyOn = false;
+                SetDefaults();
                 return;
             }
             
@@ -64,10 +62,15 @@ namespace WC4
             {
                 // An empty startup file, or one with a field other than True or False, gives the
                 // defaults too.
-                Variables.MilitaryTimeStatusOn = false;
-                Variables.AllInsertsAtEndOn = false;
-                Variables.VAddSeparatorAutomaticallyOn = false;
+                SetDefaults();
             }
+        }
+
+        private void SetDefaults()
+        {
+            Variables.MilitaryTimeStatusOn = false;
+            Variables.AllInsertsAtEndOn = false;
+            Variables.VAddSeparatorAutomaticallyOn = false;
         }
 
         public void SplitINI(string text)

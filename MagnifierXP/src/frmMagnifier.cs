@@ -484,8 +484,8 @@ namespace MagnifierXP
             // The desktop DC must be released on every tick, or each tick would hold one more DC.
             ReleaseDC(desktopWindow.ToInt32(), desktopDC.ToInt32());
             graphics.ReleaseHdc(bitmapDC);
-            // The sourceWidth x sourceHeight source corner is stretched to the full client rectangle, and this
-            // stretch is what enlarges the image.
+            // The sourceWidth x sourceHeight source corner is stretched to the full client
+            // rectangle, and this stretch is what enlarges the image.
             dest.DrawImage(bitmap, new Rectangle(0, 0, width, height), 0f, 0f, sourceWidth, sourceHeight, GraphicsUnit.Pixel);
             dest.Dispose();
             graphics.Dispose();
